@@ -12,6 +12,121 @@ namespace ASP {
     public partial class reportvc_aspx : sbm.reportvc, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control231() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            
+ @__ctrl.Text =  "Sl. No." ; 
+
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 38086, 7, true });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control230() {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control231();
+
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 38082, 16, false });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control233() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            
+ @__ctrl.Text =  "District" ; 
+
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 38148, 8, true });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control232() {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control233();
+
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 38144, 17, false });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control235() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            
+ @__ctrl.Text =  "Name of ULB" ; 
+
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 38211, 11, true });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control234() {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control235();
+
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 38207, 20, false });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control237() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            
+ @__ctrl.Text =  "Population 2011" ; 
+
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 38277, 15, true });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control236() {
+            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+            
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control237();
+
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 38273, 24, false });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control239() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            
+ @__ctrl.Text =  "Population in 2021" ; 
+
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 38347, 18, true });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control238() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
@@ -693,6 +808,85 @@ namespace ASP {
 
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 41094, 956, true });
             return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            
+ @__ctrl.Text =  "<!DOCTYPE html>\r\n<html>\r\n<head>\r\n\t<title>Vehicle Calculation Report</title>\r\n</head>\r\n<body>\r\n\t<div>\r\n\t\t<div>\r\n\t\t\t<div>\r\n                                " ; 
+
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 153, true });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control279() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl();
+            
+ @__ctrl.Text =  "\r\n</body>\r\n</html>\r\n" ; 
+
+            this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 42050, 20, true });
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(reportvc_aspx @__ctrl) {
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlTable @__ctrl2;
+            @__ctrl2 = this.__BuildControltableReport();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control272();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.LiteralControl @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control273();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl5;
+            @__ctrl5 = this.__BuildControlHidden1();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            global::System.Web.UI.LiteralControl @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control274();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl7;
+            @__ctrl7 = this.__BuildControlHidden2();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            global::System.Web.UI.LiteralControl @__ctrl8;
+            @__ctrl8 = this.__BuildControl__control275();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl9;
+            @__ctrl9 = this.__BuildControlHidden3();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            global::System.Web.UI.LiteralControl @__ctrl10;
+            @__ctrl10 = this.__BuildControl__control276();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl11;
+            @__ctrl11 = this.__BuildControlHidden4();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            global::System.Web.UI.LiteralControl @__ctrl12;
+            @__ctrl12 = this.__BuildControl__control277();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            global::System.Web.UI.LiteralControl @__ctrl13;
+            @__ctrl13 = this.__BuildControl__control278();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            global::System.Web.UI.LiteralControl @__ctrl14;
+            @__ctrl14 = this.__BuildControl__control279();
+            @__parser.AddParsedSubObject(@__ctrl14);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
+        }
+        
+        // Trace data is for Visual Studio's Page Inspector, which is no part of this program.
+        private void __PageInspector_SetTraceData(object[] parameters) {
         }
     }
 }
