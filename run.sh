@@ -3,6 +3,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build src
+trap 'kill $(jobs -p) 2>/dev/null' EXIT
+trap exit INT TERM
 fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9000 &
-trap 'kill $!' EXIT
-nginx -p "$PWD" -c nginx.conf
+nginx -p "$PWD" -c nginx.conf &
+wait -n
